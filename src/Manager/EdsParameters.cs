@@ -1,0 +1,6 @@
+namespace Maps.Plugin.ChemiSem.Manager
+{
+    public class EdsParameters
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Maps.Plugin.ChemiSem.Manager.Interfaces
+{
+    public interface IEdsAnalysisService : IDisposable
+    {
+    }
+}

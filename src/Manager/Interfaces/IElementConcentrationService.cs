@@ -1,0 +1,6 @@
+namespace Maps.Plugin.ChemiSem.Manager.Interfaces
+{
+    public interface IElementConcentrationService
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Maps.LoggingService;
+using Maps.Plugin.ChemiSem.Manager.Interfaces;
+
+namespace Maps.Plugin.ChemiSem.Manager
+{
+    public class OnlineEdsAcquisitionService : IEdsAcquisitionService
+    {
+        public OnlineEdsAcquisitionService(IEdsDataStorageService storageService, IMixedLoggingService loggingService,
+                                           IEdsStatisticsService edsStatisticsService)
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Maps.Plugin.ChemiSem.Manager.Interfaces;
+
+namespace Maps.Plugin.ChemiSem.Manager.Utils
+{
+    public class OpenCVUtils : IOpenCVUtils
+    {
+    }
+}
