@@ -1,6 +1,7 @@
-// Stands in for the host application's plug-in interfaces: only the members that the plug-in calls, or that the host calls on what it is handed.
+// Stands in for the host application's plug-in interfaces (only the members that the plug-in calls, or that the host calls on what it is handed) and for its services.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Controls;
 using Maps.Plugins.Interfaces.Controls;
 
@@ -32,6 +33,37 @@ namespace Maps.Plugins.Interfaces
     public interface ITileSetTemplate
     {
         ITileLayer TileLayer { get; }
+    }
+
+    public class ServiceLocator : IServiceLocator
+    {
+        private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
+
+        public void Add<T>(T service) where T : class
+        {
+            this.services[typeof(T)] = service;
+        }
+
+        public T GetService<T>() where T : class
+        {
+            object service;
+            return this.services.TryGetValue(typeof(T), out service) ? (T)service : null;
+        }
+
+        public IEnumerable<T> GetServices<T>() where T : class
+        {
+            return this.services.Values.OfType<T>();
+        }
+    }
+
+    public class TileLayer : ITileLayer
+    {
+        public TileLayer(Guid pluginGuid)
+        {
+            this.PluginGuid = pluginGuid;
+        }
+
+        public Guid PluginGuid { get; }
     }
 }
 
@@ -138,6 +170,73 @@ namespace Maps.Plugins.Interfaces.Services
     public interface IUIPopulationService
     {
         void AddControl(IPluginControl control);
+    }
+
+    public class ConfigurationProvider : IConfigurationProvider
+    {
+        private readonly Dictionary<Guid, string> names = new Dictionary<Guid, string>();
+        private readonly Dictionary<Guid, object> settings = new Dictionary<Guid, object>();
+
+        public void Register(Guid pluginGuid, string name)
+        {
+            this.names[pluginGuid] = name;
+        }
+
+        public T GetSettings<T>(Guid pluginGuid)
+        {
+            object stored;
+            return this.settings.TryGetValue(pluginGuid, out stored) ? (T)stored : default(T);
+        }
+
+        public void StoreSettings(Guid pluginGuid, object settings)
+        {
+            this.settings[pluginGuid] = settings;
+        }
+    }
+
+    public class TranslationService : ITranslationService
+    {
+        public string Translate(string key)
+        {
+            return key;
+        }
+    }
+
+    public class ApplicationService : IApplicationService
+    {
+        public ApplicationService(bool isOfflineViewer)
+        {
+            this.IsOfflineViewer = isOfflineViewer;
+        }
+
+        public bool IsOfflineViewer { get; }
+    }
+
+    public class UIPopulationService : IUIPopulationService
+    {
+        public List<IPluginControl> Controls { get; } = new List<IPluginControl>();
+
+        public void AddControl(IPluginControl control)
+        {
+            this.Controls.Add(control);
+        }
+    }
+
+    public class SelectionService : ISelectionService
+    {
+        private ILayer currentLayer;
+
+        public event EventHandler CurrentLayerChanged;
+
+        public ILayer CurrentLayer
+        {
+            get { return this.currentLayer; }
+            set
+            {
+                this.currentLayer = value;
+                this.CurrentLayerChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
     }
 }
 

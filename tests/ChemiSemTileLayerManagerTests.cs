@@ -16,15 +16,5 @@ namespace Maps.Plugin.ChemiSem.Tests
             Assert.False(manager.CanServe(new TileLayer(Guid.NewGuid())));
             Assert.False(manager.CanServe(null));
         }
-
-        private class TileLayer : ITileLayer
-        {
-            public TileLayer(Guid pluginGuid)
-            {
-                this.PluginGuid = pluginGuid;
-            }
-
-            public Guid PluginGuid { get; }
-        }
     }
 }
