@@ -12,9 +12,6 @@ using Maps.Plugins.Interfaces.Services;
 
 namespace Host
 {
-    /// <summary>
-    /// Does the host application's part: finds the plug-in through MEF, starts it with the stand-in services and closes it.
-    /// </summary>
     public static class Program
     {
         [STAThread]
