@@ -142,7 +142,7 @@ namespace Maps.Plugin.ChemiSem.Plugin
             var uiPopulationService = serviceFactory.GetService<IUIPopulationService>();
             // Must run before InitializeSettings and before the estimator is built, since
             // DetectorThroughput is passed to EdsSpaceEstimator below.
-            ReadCongiguration();
+            ReadConfiguration();
             InitializeSettings();
 
             // An "Online" entry in the config file overrides the stored settings flag; without it
@@ -285,7 +285,7 @@ namespace Maps.Plugin.ChemiSem.Plugin
         /// A missing key keeps its default; a present but malformed value makes bool.Parse or
         /// long.Parse throw and aborts Initialize.
         /// </summary>
-        private void ReadCongiguration()
+        private void ReadConfiguration()
         {
             // Reads the .config file next to this plugin's assembly, not the host application's
             // configuration.
@@ -305,10 +305,10 @@ namespace Maps.Plugin.ChemiSem.Plugin
             string useAnalysisSimulation = appSettingsSection.Settings["UseAnalysisSimulation"]?.Value;
             UseAnalysisSimulation = useAnalysisSimulation == null ? false : bool.Parse(useAnalysisSimulation);
 
-            string detectorThroghput = appSettingsSection.Settings["DetectorThroughput"]?.Value;
-            if (detectorThroghput != null)
+            string detectorThroughput = appSettingsSection.Settings["DetectorThroughput"]?.Value;
+            if (detectorThroughput != null)
             {
-                DetectorThroughput = long.Parse(detectorThroghput);
+                DetectorThroughput = long.Parse(detectorThroughput);
             }
             else
             {
