@@ -153,10 +153,10 @@ namespace Maps.Plugin.ChemiSem.Plugin
 
             // Online additionally requires the SEM plugin's microscope manager to be present;
             // without it no acquisition service is created.
-            var smp = serviceFactory.GetServices<IMicroscopeManager>().FirstOrDefault(mm => mm.PluginGuid == PluginGuidsHolder.SemPluginGuid);
-            this.ChemiSemOnline = ChemiSemEnabled && (smp != null);
+            var semMicroscopeManager = serviceFactory.GetServices<IMicroscopeManager>().FirstOrDefault(mm => mm.PluginGuid == PluginGuidsHolder.SemPluginGuid);
+            this.ChemiSemOnline = ChemiSemEnabled && (semMicroscopeManager != null);
 
-            loggingService.LogInfo(typeof(ChemiSemPlugin), $"ChemiSem enabled: {ChemiSemOnline} (IsLicensed = {IsLicensed}, OfflineVIewer = {applicationService.IsOfflineViewer}, SEM manager found = {smp != null})\r\nActive: {Active}\r\nEnabledInCofig: {EnabledInConfig}");
+            loggingService.LogInfo(typeof(ChemiSemPlugin), $"ChemiSem enabled: {ChemiSemOnline} (IsLicensed = {IsLicensed}, OfflineVIewer = {applicationService.IsOfflineViewer}, SEM manager found = {semMicroscopeManager != null})\r\nActive: {Active}\r\nEnabledInCofig: {EnabledInConfig}");
 
             projectSettingsHolder = new ChemiSemProjectSettingsHolder(applicationService, this.configurationProvider);
 
@@ -189,7 +189,7 @@ namespace Maps.Plugin.ChemiSem.Plugin
             spaceEstimator = new EdsSpaceEstimator(edsStatisticsService, pyramidEstimator, DetectorThroughput);
             IElementColorProvider colorProvider = new ElementColorProvider();
             edsChannelsManager = new EdsChannelsManager(colorProvider, layersManagerService, loggingService);
-            var TileSetNormalizationDataService = new TileSetNormalizationDataService(storageService, file, path, edsChannelsManager);
+            var tileSetNormalizationDataService = new TileSetNormalizationDataService(storageService, file, path, edsChannelsManager);
 
             if (this.ChemiSemEnabled)
             {
@@ -220,8 +220,8 @@ namespace Maps.Plugin.ChemiSem.Plugin
                 }
 
                 IOpenCVUtils openCVUtils = new OpenCVUtils();
-                IElementConcentrationService elementConcentrationService = new ElementConcentrationService(TileSetNormalizationDataService, edsChannelsManager, loggingService);
-                IEdsTileProcessing edsTileProcessing = new EdsTileProcessing(storageService, TileSetNormalizationDataService, edsAnalysisService, edsChannelsManager,
+                IElementConcentrationService elementConcentrationService = new ElementConcentrationService(tileSetNormalizationDataService, edsChannelsManager, loggingService);
+                IEdsTileProcessing edsTileProcessing = new EdsTileProcessing(storageService, tileSetNormalizationDataService, edsAnalysisService, edsChannelsManager,
                                                                              imageDataService, openCVUtils, edsStatisticsService, path, file, loggingService);
                 tileLayerManager = new ChemiSemTileLayerManager(tileLayerDataCache, layersManagerService, edsAcquisitionService, edsChannelsManager, storageService, directoryService, path, loggingService, spaceEstimator);
 
@@ -230,7 +230,7 @@ namespace Maps.Plugin.ChemiSem.Plugin
                 SemApi.Current.ExternalDiskSpaceEstimationService.RegisterExternalDiscSpaceEstimation(new ChemiSemDiscSpaceEstimation(spaceEstimator, tileLayerDataCache, jobDirector, layersManagerService));
                 SemApi.Current.ExternalAcquisitionInfoService.RegisterExternalAcquisitionInfo(new ChemiSemAcquisitionInfo(tileLayerDataCache));
 
-                jobEngineService.AddJobEngine(new EdsReprocessingJobEngine(edsTileProcessing, storageService, TileSetNormalizationDataService, edsChannelsManager, colorProvider, 
+                jobEngineService.AddJobEngine(new EdsReprocessingJobEngine(edsTileProcessing, storageService, tileSetNormalizationDataService, edsChannelsManager, colorProvider, 
                                                                            tileLayerDataCache, layersManagerService, loggingService, edsStatisticsService));
                 pluginList.Add(new EdsReprocessingJobManager(configurationProvider, layersManagerService));
                 pluginList.Add(new ChemiSemExternalTemplateManager(loggingService, tileSetTemplatesService, tileLayerDataCache));
@@ -243,8 +243,8 @@ namespace Maps.Plugin.ChemiSem.Plugin
                 {
                     var semManager = serviceFactory.GetService<ISemManager>();
                     tileLayerValidation = new ChemiSemTileLayerValidation(tileLayerManager);
-                    IEdsAcquisitionProcessingService edsAcquisitionProcessingService = new SimpleAcquisitionEdsProcessingService(edsTileProcessing, edsChannelsManager, TileSetNormalizationDataService, loggingService);
-                    IExternalAcquisitionActions acquisitionActions = new EdsAcquisitionActions(edsAcquisitionService, edsAcquisitionProcessingService, semManager, processingJobDirector, storageService, TileSetNormalizationDataService, tileLayerDataCache, layersManagerService, loggingService, edsStatisticsService);
+                    IEdsAcquisitionProcessingService edsAcquisitionProcessingService = new SimpleAcquisitionEdsProcessingService(edsTileProcessing, edsChannelsManager, tileSetNormalizationDataService, loggingService);
+                    IExternalAcquisitionActions acquisitionActions = new EdsAcquisitionActions(edsAcquisitionService, edsAcquisitionProcessingService, semManager, processingJobDirector, storageService, tileSetNormalizationDataService, tileLayerDataCache, layersManagerService, loggingService, edsStatisticsService);
 
                     SemApi.Current.ExternalTileSetValidationService.RegisterExternalTileSetValidation(tileLayerValidation);
                     SemApi.Current.ExternalActionService.RegisterExternalAcquisitionActions(acquisitionActions);
