@@ -294,7 +294,7 @@ namespace Maps.Plugin.ChemiSem.Plugin
             string online = appSettingsSection.Settings["Online"]?.Value;
             if (online != null)
             {
-                // Left null when the key is absent, so line 134 can fall back to the stored
+                // Left null when the key is absent, so Initialize can fall back to the stored
                 // setting.
                 EnabledInConfig = bool.Parse(online);
             }

@@ -68,11 +68,11 @@ namespace Maps.Plugin.ChemiSem.Plugin.Control_plugins
             viewModel = new TileSetTemplateEditChemiSemViewModel(template, processingJobDirector, dialogService, dialogFactoryService, tileLayerDataCache, loggingService, dispatcherService, selectionService, TemplateIsNew);
             // Invoke is synchronous: the control is bound before Serve returns, and the null
             // assignment forces a rebind.
-            dispatcherService.Invoke(new Action(() =>
+            dispatcherService.Invoke(() =>
             {
                 Control.DataContext = null;
                 Control.DataContext = viewModel;
-            }));
+            });
         }
 
         public bool TemplateIsNew { get; set; }
